@@ -1,0 +1,44 @@
+using Xunit;
+
+namespace DeepL.ViewModels.Account.Display
+{
+    public class DisplayLoginRequestViewModelTest
+    {
+        [Fact]
+        public void ReadyMadeRequestsOpenTheirPageWithNothingPrefilled()
+        {
+            foreach (var (request, page) in new[]
+            {
+                (DisplayLoginRequestViewModel.UsernameAndPassword, LoginPageViewModel.UsernamePassword),
+                (DisplayLoginRequestViewModel.Sso, LoginPageViewModel.Sso)
+            })
+            {
+                Assert.Equal(page, request.LoginPage);
+                Assert.Equal("", request.Message);
+                Assert.Equal("", request.EMail);
+                Assert.Equal("", request.Domain);
+            }
+        }
+
+        [Fact]
+        public void BuiltRequestKeepsEachValueInItsOwnProperty()
+        {
+            var request = new DisplayLoginRequestViewModel(LoginPageViewModel.Sso, "Wrong password", "a@b.example", "b.example");
+
+            Assert.Equal(LoginPageViewModel.Sso, request.LoginPage);
+            Assert.Equal("Wrong password", request.Message);
+            Assert.Equal("a@b.example", request.EMail);
+            Assert.Equal("b.example", request.Domain);
+        }
+
+        [Fact]
+        public void OmittedValuesReadEmptyAndExplicitNullStaysNull()
+        {
+            var request = new DisplayLoginRequestViewModel(LoginPageViewModel.UsernamePassword, eMail: null);
+
+            Assert.Equal("", request.Message);
+            Assert.Null(request.EMail);
+            Assert.Equal("", request.Domain);
+        }
+    }
+}
