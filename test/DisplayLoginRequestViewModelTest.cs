@@ -2,8 +2,10 @@ using Xunit;
 
 namespace DeepL.ViewModels.Account.Display
 {
+    /// <summary>Tests of <see cref="DisplayLoginRequestViewModel"/>.</summary>
     public class DisplayLoginRequestViewModelTest
     {
+        /// <summary>The two ready-made requests open their own page with nothing prefilled.</summary>
         [Fact]
         public void ReadyMadeRequestsOpenTheirPageWithNothingPrefilled()
         {
@@ -20,6 +22,7 @@ namespace DeepL.ViewModels.Account.Display
             }
         }
 
+        /// <summary>A built request keeps each value in its own property.</summary>
         [Fact]
         public void BuiltRequestKeepsEachValueInItsOwnProperty()
         {
@@ -31,6 +34,7 @@ namespace DeepL.ViewModels.Account.Display
             Assert.Equal("b.example", request.Domain);
         }
 
+        /// <summary>Omitted values read empty; an explicit null is stored as passed.</summary>
         [Fact]
         public void OmittedValuesReadEmptyAndExplicitNullStaysNull()
         {
