@@ -1,10 +1,3 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("ViewModels.Account.Display.Test")]
-
-namespace DeepL.ViewModels.Account.Display
-{
-    internal class AssemblyInfo
-    {
-    }
-}
